@@ -1,0 +1,41 @@
+namespace WindowsApplication1.My.Resources
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Globalization;
+    using System.Resources;
+    using Microsoft.VisualBasic;
+    using Microsoft.VisualBasic.CompilerServices;
+
+    [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0"), DebuggerNonUserCode, StandardModule, 
+     HideModuleName]
+    internal sealed class Resources
+    {
+        private static ResourceManager resourceMan;
+
+        private static CultureInfo resourceCulture;
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static ResourceManager ResourceManager
+        {
+            get
+            {
+                if (object.ReferenceEquals(resourceMan, null))
+                {
+                    ResourceManager resourceManager = new ResourceManager("WindowsApplication1.Resources", typeof(Resources).Assembly);
+                    resourceMan = resourceManager;
+                }
+
+                return resourceMan;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static CultureInfo Culture
+        {
+            get => resourceCulture;
+            set => resourceCulture = value;
+        }
+    }
+}
