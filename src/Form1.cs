@@ -2,6 +2,7 @@ namespace WindowsApplication1
 {
     using System;
     using System.Windows.Forms;
+    using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
 
     public partial class Form1 : Form
@@ -18,6 +19,12 @@ namespace WindowsApplication1
         {
             if (TextBox1.Text != "" && TextBox2.Text != "" && TextBox4.Text != "")
             {
+                if (!Information.IsNumeric(TextBox1.Text) || !Information.IsNumeric(TextBox2.Text))
+                {
+                    MessageBox.Show("输入金额错误");
+                    return;
+                }
+
                 var difference = Conversions.ToString(Conversions.ToDouble(TextBox1.Text) - Conversions.ToDouble(TextBox2.Text));
                 if (Conversions.ToDouble(difference) < 0d)
                     MessageBox.Show("输入金额错误");

@@ -41,6 +41,8 @@ namespace WindowsApplication1.Tests
         [InlineData("张三", "", "70", "输入不能为空")]
         [InlineData("张三", "100", "", "输入不能为空")]
         [InlineData("张三", "50", "70", "输入金额错误")]
+        [InlineData("张三", "abc", "70", "输入金额错误")]
+        [InlineData("张三", "100", "7o", "输入金额错误")]
         public void ConfirmShowsErrorAndLeavesChange(string name, string paid, string due, string message)
         {
             using (var form = Shown(name, paid, due))
