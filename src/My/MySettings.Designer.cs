@@ -5,10 +5,8 @@ namespace WindowsApplication1.My
     using System.ComponentModel;
     using System.Configuration;
     using System.Diagnostics;
-    using System.Runtime.CompilerServices;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.ApplicationServices;
-    using Microsoft.VisualBasic.CompilerServices;
 
     [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0"), EditorBrowsable(EditorBrowsableState.Advanced)]
     internal sealed class MySettings : ApplicationSettingsBase
@@ -17,7 +15,7 @@ namespace WindowsApplication1.My
 
         private static MySettings defaultInstance = (MySettings)Synchronized(new MySettings());
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         [DebuggerNonUserCode]
         public MySettings()
@@ -38,9 +36,7 @@ namespace WindowsApplication1.My
             {
                 if (!addedHandler)
                 {
-                    object obj3 = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj3);
-                    lock (obj3)
+                    lock (addedHandlerLockObject)
                     {
                         if (!addedHandler)
                         {
