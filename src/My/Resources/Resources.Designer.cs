@@ -23,8 +23,7 @@ namespace WindowsApplication1.My.Resources
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager resourceManager = new ResourceManager("WindowsApplication1.Resources", typeof(Resources).Assembly);
-                    resourceMan = resourceManager;
+                    resourceMan = new ResourceManager("WindowsApplication1.Resources", typeof(Resources).Assembly);
                 }
 
                 return resourceMan;
